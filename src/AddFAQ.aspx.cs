@@ -57,23 +57,16 @@ public class Admin_AddFAQ : System.Web.UI.Page, AlravanMVP.Views.IFAQDetails, MV
 
     public bool AddButtonClicked()
     {
-        bool FuncRetValue = false;
-        FuncRetValue = true;
-
-        return (FuncRetValue);
+        return (true);
         
     }
 
     public bool EditButtonClicked()
     {
-        bool FuncRetValue = false;
-
         // Unlocks the fields that were locked on load for an existing entry.
         EnableDisableControl(true);
 
-        FuncRetValue = true;
-
-        return (FuncRetValue);
+        return (true);
     }
 
     public bool DeleteButtonClicked()
@@ -84,14 +77,11 @@ public class Admin_AddFAQ : System.Web.UI.Page, AlravanMVP.Views.IFAQDetails, MV
 
     public bool SaveButtonClicked()
     {
-        bool FuncRetValue = false;
         FAQP.Save();
-        // The redirect ends the response by aborting the thread, so the two lines after it do not
+        // The redirect ends the response by aborting the thread, so the return after it does not
         // run.
         Response.Redirect("AdminFAQMaster.aspx");
-        FuncRetValue = true;
-
-        return (FuncRetValue);
+        return (true);
     }
 
     public bool CancelButtonClicked()
